@@ -1,4 +1,203 @@
 namespace SMS_Gateway.SMSGlobal {
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.ServiceModel.ServiceContractAttribute(Namespace="urn:MobileWorks", ConfigurationName="SMS_Gateway.SMSGlobal.MobileWorksPortType")]
+    public interface MobileWorksPortType {
+        
+        [System.ServiceModel.OperationContractAttribute(Action="urn:MobileWorks#apiValidateLogin", ReplyAction="*")]
+        [System.ServiceModel.XmlSerializerFormatAttribute(Style=System.ServiceModel.OperationFormatStyle.Rpc, SupportFaults=true, Use=System.ServiceModel.OperationFormatUse.Encoded)]
+        [return: System.ServiceModel.MessageParameterAttribute(Name="return")]
+        string apiValidateLogin(string user, string password);
+        
+        [System.ServiceModel.OperationContractAttribute(Action="urn:MobileWorks#apiRenewTicket", ReplyAction="*")]
+        [System.ServiceModel.XmlSerializerFormatAttribute(Style=System.ServiceModel.OperationFormatStyle.Rpc, SupportFaults=true, Use=System.ServiceModel.OperationFormatUse.Encoded)]
+        [return: System.ServiceModel.MessageParameterAttribute(Name="return")]
+        string apiRenewTicket(string ticket);
+        
+        [System.ServiceModel.OperationContractAttribute(Action="urn:MobileWorks#apiLogout", ReplyAction="*")]
+        [System.ServiceModel.XmlSerializerFormatAttribute(Style=System.ServiceModel.OperationFormatStyle.Rpc, SupportFaults=true, Use=System.ServiceModel.OperationFormatUse.Encoded)]
+        [return: System.ServiceModel.MessageParameterAttribute(Name="return")]
+        string apiLogout(string ticket);
+        
+        [System.ServiceModel.OperationContractAttribute(Action="urn:MobileWorks#apiGetPreference", ReplyAction="*")]
+        [System.ServiceModel.XmlSerializerFormatAttribute(Style=System.ServiceModel.OperationFormatStyle.Rpc, SupportFaults=true, Use=System.ServiceModel.OperationFormatUse.Encoded)]
+        [return: System.ServiceModel.MessageParameterAttribute(Name="return")]
+        string apiGetPreference(string ticket);
+        
+        [System.ServiceModel.OperationContractAttribute(Action="urn:MobileWorks#apiGetPreferenceSender", ReplyAction="*")]
+        [System.ServiceModel.XmlSerializerFormatAttribute(Style=System.ServiceModel.OperationFormatStyle.Rpc, SupportFaults=true, Use=System.ServiceModel.OperationFormatUse.Encoded)]
+        [return: System.ServiceModel.MessageParameterAttribute(Name="return")]
+        string apiGetPreferenceSender(string ticket);
+        
+        [System.ServiceModel.OperationContractAttribute(Action="urn:MobileWorks#apiSetPreferenceSender", ReplyAction="*")]
+        [System.ServiceModel.XmlSerializerFormatAttribute(Style=System.ServiceModel.OperationFormatStyle.Rpc, SupportFaults=true, Use=System.ServiceModel.OperationFormatUse.Encoded)]
+        [return: System.ServiceModel.MessageParameterAttribute(Name="return")]
+        string apiSetPreferenceSender(string ticket, string sender);
+        
+        [System.ServiceModel.OperationContractAttribute(Action="urn:MobileWorks#apiGetInterface", ReplyAction="*")]
+        [System.ServiceModel.XmlSerializerFormatAttribute(Style=System.ServiceModel.OperationFormatStyle.Rpc, SupportFaults=true, Use=System.ServiceModel.OperationFormatUse.Encoded)]
+        [return: System.ServiceModel.MessageParameterAttribute(Name="return")]
+        string apiGetInterface(string ticket);
+        
+        [System.ServiceModel.OperationContractAttribute(Action="urn:MobileWorks#apiInterface", ReplyAction="*")]
+        [System.ServiceModel.XmlSerializerFormatAttribute(Style=System.ServiceModel.OperationFormatStyle.Rpc, SupportFaults=true, Use=System.ServiceModel.OperationFormatUse.Encoded)]
+        [return: System.ServiceModel.MessageParameterAttribute(Name="return")]
+        string apiInterface(string ticket);
+        
+        [System.ServiceModel.OperationContractAttribute(Action="urn:MobileWorks#apiGetUpdate", ReplyAction="*")]
+        [System.ServiceModel.XmlSerializerFormatAttribute(Style=System.ServiceModel.OperationFormatStyle.Rpc, SupportFaults=true, Use=System.ServiceModel.OperationFormatUse.Encoded)]
+        [return: System.ServiceModel.MessageParameterAttribute(Name="return")]
+        string apiGetUpdate(string ticket);
+        
+        [System.ServiceModel.OperationContractAttribute(Action="urn:MobileWorks#apiSendSms", ReplyAction="*")]
+        [System.ServiceModel.XmlSerializerFormatAttribute(Style=System.ServiceModel.OperationFormatStyle.Rpc, SupportFaults=true, Use=System.ServiceModel.OperationFormatUse.Encoded)]
+        [return: System.ServiceModel.MessageParameterAttribute(Name="return")]
+        string apiSendSms(string ticket, string sms_from, string sms_to, string msg_content, string msg_type, string unicode, string schedule);
+        
+        [System.ServiceModel.OperationContractAttribute(Action="urn:MobileWorks#api2WaySendSms", ReplyAction="*")]
+        [System.ServiceModel.XmlSerializerFormatAttribute(Style=System.ServiceModel.OperationFormatStyle.Rpc, SupportFaults=true, Use=System.ServiceModel.OperationFormatUse.Encoded)]
+        [return: System.ServiceModel.MessageParameterAttribute(Name="return")]
+        string api2WaySendSms(string ticket, string sms_from, string sms_to, string msg_content, string msg_type, string userfield, string unicode, string schedule);
+        
+        [System.ServiceModel.OperationContractAttribute(Action="urn:MobileWorks#apiSendLongSms", ReplyAction="*")]
+        [System.ServiceModel.XmlSerializerFormatAttribute(Style=System.ServiceModel.OperationFormatStyle.Rpc, SupportFaults=true, Use=System.ServiceModel.OperationFormatUse.Encoded)]
+        apiSendLongSmsResponse apiSendLongSms(apiSendLongSmsRequest request);
+        
+        [System.ServiceModel.OperationContractAttribute(Action="urn:MobileWorks#apiSendSmsToGroup", ReplyAction="*")]
+        [System.ServiceModel.XmlSerializerFormatAttribute(Style=System.ServiceModel.OperationFormatStyle.Rpc, SupportFaults=true, Use=System.ServiceModel.OperationFormatUse.Encoded)]
+        [return: System.ServiceModel.MessageParameterAttribute(Name="return")]
+        string apiSendSmsToGroup(string ticket, string sms_from, string sms_to, string msg_content, string msg_type, string unicode, string schedule);
+        
+        [System.ServiceModel.OperationContractAttribute(Action="urn:MobileWorks#apiSendSmsToList", ReplyAction="*")]
+        [System.ServiceModel.XmlSerializerFormatAttribute(Style=System.ServiceModel.OperationFormatStyle.Rpc, SupportFaults=true, Use=System.ServiceModel.OperationFormatUse.Encoded)]
+        [return: System.ServiceModel.MessageParameterAttribute(Name="return")]
+        string apiSendSmsToList(string ticket, string sms_from, string sms_to, string msg_content, string msg_type, string unicode, string schedule);
+        
+        [System.ServiceModel.OperationContractAttribute(Action="urn:MobileWorks#apiBalanceSms", ReplyAction="*")]
+        [System.ServiceModel.XmlSerializerFormatAttribute(Style=System.ServiceModel.OperationFormatStyle.Rpc, SupportFaults=true, Use=System.ServiceModel.OperationFormatUse.Encoded)]
+        [return: System.ServiceModel.MessageParameterAttribute(Name="return")]
+        string apiBalanceSms(string ticket);
+        
+        [System.ServiceModel.OperationContractAttribute(Action="urn:MobileWorks#apiBalanceCheck", ReplyAction="*")]
+        [System.ServiceModel.XmlSerializerFormatAttribute(Style=System.ServiceModel.OperationFormatStyle.Rpc, SupportFaults=true, Use=System.ServiceModel.OperationFormatUse.Encoded)]
+        [return: System.ServiceModel.MessageParameterAttribute(Name="return")]
+        string apiBalanceCheck(string ticket, string iso_country);
+        
+        [System.ServiceModel.OperationContractAttribute(Action="urn:MobileWorks#apiGetBuddyList", ReplyAction="*")]
+        [System.ServiceModel.XmlSerializerFormatAttribute(Style=System.ServiceModel.OperationFormatStyle.Rpc, SupportFaults=true, Use=System.ServiceModel.OperationFormatUse.Encoded)]
+        [return: System.ServiceModel.MessageParameterAttribute(Name="return")]
+        string apiGetBuddyList(string ticket);
+        
+        [System.ServiceModel.OperationContractAttribute(Action="urn:MobileWorks#apiAddBuddy", ReplyAction="*")]
+        [System.ServiceModel.XmlSerializerFormatAttribute(Style=System.ServiceModel.OperationFormatStyle.Rpc, SupportFaults=true, Use=System.ServiceModel.OperationFormatUse.Encoded)]
+        [return: System.ServiceModel.MessageParameterAttribute(Name="return")]
+        string apiAddBuddy(string ticket, string bgid, string firstname, string lastname, string nickname, string cellphone, string email, string birthday);
+        
+        [System.ServiceModel.OperationContractAttribute(Action="urn:MobileWorks#apiUpdateBuddy", ReplyAction="*")]
+        [System.ServiceModel.XmlSerializerFormatAttribute(Style=System.ServiceModel.OperationFormatStyle.Rpc, SupportFaults=true, Use=System.ServiceModel.OperationFormatUse.Encoded)]
+        [return: System.ServiceModel.MessageParameterAttribute(Name="return")]
+        string apiUpdateBuddy(string ticket, string bid, string firstname, string lastname, string nickname, string cellphone, string email, string birthday);
+        
+        [System.ServiceModel.OperationContractAttribute(Action="urn:MobileWorks#apiMoveBuddy", ReplyAction="*")]
+        [System.ServiceModel.XmlSerializerFormatAttribute(Style=System.ServiceModel.OperationFormatStyle.Rpc, SupportFaults=true, Use=System.ServiceModel.OperationFormatUse.Encoded)]
+        [return: System.ServiceModel.MessageParameterAttribute(Name="return")]
+        string apiMoveBuddy(string ticket, string bid, string bgid_from, string bgid_to);
+        
+        [System.ServiceModel.OperationContractAttribute(Action="urn:MobileWorks#apiCopyBuddy", ReplyAction="*")]
+        [System.ServiceModel.XmlSerializerFormatAttribute(Style=System.ServiceModel.OperationFormatStyle.Rpc, SupportFaults=true, Use=System.ServiceModel.OperationFormatUse.Encoded)]
+        [return: System.ServiceModel.MessageParameterAttribute(Name="return")]
+        string apiCopyBuddy(string ticket, string bid, string bgid_from, string bgid_to);
+        
+        [System.ServiceModel.OperationContractAttribute(Action="urn:MobileWorks#apiRemoveBuddy", ReplyAction="*")]
+        [System.ServiceModel.XmlSerializerFormatAttribute(Style=System.ServiceModel.OperationFormatStyle.Rpc, SupportFaults=true, Use=System.ServiceModel.OperationFormatUse.Encoded)]
+        [return: System.ServiceModel.MessageParameterAttribute(Name="return")]
+        string apiRemoveBuddy(string ticket, string bid, string bgid);
+        
+        [System.ServiceModel.OperationContractAttribute(Action="urn:MobileWorks#apiDeleteBuddy", ReplyAction="*")]
+        [System.ServiceModel.XmlSerializerFormatAttribute(Style=System.ServiceModel.OperationFormatStyle.Rpc, SupportFaults=true, Use=System.ServiceModel.OperationFormatUse.Encoded)]
+        [return: System.ServiceModel.MessageParameterAttribute(Name="return")]
+        string apiDeleteBuddy(string ticket, string bid);
+        
+        [System.ServiceModel.OperationContractAttribute(Action="urn:MobileWorks#apiAddBuddyGroup", ReplyAction="*")]
+        [System.ServiceModel.XmlSerializerFormatAttribute(Style=System.ServiceModel.OperationFormatStyle.Rpc, SupportFaults=true, Use=System.ServiceModel.OperationFormatUse.Encoded)]
+        [return: System.ServiceModel.MessageParameterAttribute(Name="return")]
+        string apiAddBuddyGroup(string ticket, string name);
+        
+        [System.ServiceModel.OperationContractAttribute(Action="urn:MobileWorks#apiUpdateBuddyGroup", ReplyAction="*")]
+        [System.ServiceModel.XmlSerializerFormatAttribute(Style=System.ServiceModel.OperationFormatStyle.Rpc, SupportFaults=true, Use=System.ServiceModel.OperationFormatUse.Encoded)]
+        [return: System.ServiceModel.MessageParameterAttribute(Name="return")]
+        string apiUpdateBuddyGroup(string ticket, string bgid, string name);
+        
+        [System.ServiceModel.OperationContractAttribute(Action="urn:MobileWorks#apiDeleteBuddyGroup", ReplyAction="*")]
+        [System.ServiceModel.XmlSerializerFormatAttribute(Style=System.ServiceModel.OperationFormatStyle.Rpc, SupportFaults=true, Use=System.ServiceModel.OperationFormatUse.Encoded)]
+        [return: System.ServiceModel.MessageParameterAttribute(Name="return")]
+        string apiDeleteBuddyGroup(string ticket, string bgid);
+        
+        [System.ServiceModel.OperationContractAttribute(Action="urn:MobileWorks#apiAddBuddyBulkList", ReplyAction="*")]
+        [System.ServiceModel.XmlSerializerFormatAttribute(Style=System.ServiceModel.OperationFormatStyle.Rpc, SupportFaults=true, Use=System.ServiceModel.OperationFormatUse.Encoded)]
+        [return: System.ServiceModel.MessageParameterAttribute(Name="return")]
+        string apiAddBuddyBulkList(string ticket, string name);
+        
+        [System.ServiceModel.OperationContractAttribute(Action="urn:MobileWorks#apiUpdateBuddyBulkList", ReplyAction="*")]
+        [System.ServiceModel.XmlSerializerFormatAttribute(Style=System.ServiceModel.OperationFormatStyle.Rpc, SupportFaults=true, Use=System.ServiceModel.OperationFormatUse.Encoded)]
+        [return: System.ServiceModel.MessageParameterAttribute(Name="return")]
+        string apiUpdateBuddyBulkList(string ticket, string bblid, string name);
+        
+        [System.ServiceModel.OperationContractAttribute(Action="urn:MobileWorks#apiDeleteBuddyBulkList", ReplyAction="*")]
+        [System.ServiceModel.XmlSerializerFormatAttribute(Style=System.ServiceModel.OperationFormatStyle.Rpc, SupportFaults=true, Use=System.ServiceModel.OperationFormatUse.Encoded)]
+        [return: System.ServiceModel.MessageParameterAttribute(Name="return")]
+        string apiDeleteBuddyBulkList(string ticket, string bblid);
+        
+        [System.ServiceModel.OperationContractAttribute(Action="urn:MobileWorks#apiMoveBuddyToList", ReplyAction="*")]
+        [System.ServiceModel.XmlSerializerFormatAttribute(Style=System.ServiceModel.OperationFormatStyle.Rpc, SupportFaults=true, Use=System.ServiceModel.OperationFormatUse.Encoded)]
+        [return: System.ServiceModel.MessageParameterAttribute(Name="return")]
+        string apiMoveBuddyToList(string ticket, string bid, string blid_from, string blid_to);
+        
+        [System.ServiceModel.OperationContractAttribute(Action="urn:MobileWorks#apiCopyBuddyToList", ReplyAction="*")]
+        [System.ServiceModel.XmlSerializerFormatAttribute(Style=System.ServiceModel.OperationFormatStyle.Rpc, SupportFaults=true, Use=System.ServiceModel.OperationFormatUse.Encoded)]
+        [return: System.ServiceModel.MessageParameterAttribute(Name="return")]
+        string apiCopyBuddyToList(string ticket, string bid, string blid_from, string blid_to);
+        
+        [System.ServiceModel.OperationContractAttribute(Action="urn:MobileWorks#apiRemoveBuddyFromList", ReplyAction="*")]
+        [System.ServiceModel.XmlSerializerFormatAttribute(Style=System.ServiceModel.OperationFormatStyle.Rpc, SupportFaults=true, Use=System.ServiceModel.OperationFormatUse.Encoded)]
+        [return: System.ServiceModel.MessageParameterAttribute(Name="return")]
+        string apiRemoveBuddyFromList(string ticket, string bid, string blid);
+        
+        [System.ServiceModel.OperationContractAttribute(Action="urn:MobileWorks#apiMoveBuddyGroupToList", ReplyAction="*")]
+        [System.ServiceModel.XmlSerializerFormatAttribute(Style=System.ServiceModel.OperationFormatStyle.Rpc, SupportFaults=true, Use=System.ServiceModel.OperationFormatUse.Encoded)]
+        [return: System.ServiceModel.MessageParameterAttribute(Name="return")]
+        string apiMoveBuddyGroupToList(string ticket, string bgid, string blid_from, string blid_to);
+        
+        [System.ServiceModel.OperationContractAttribute(Action="urn:MobileWorks#apiCopyBuddyGroupToList", ReplyAction="*")]
+        [System.ServiceModel.XmlSerializerFormatAttribute(Style=System.ServiceModel.OperationFormatStyle.Rpc, SupportFaults=true, Use=System.ServiceModel.OperationFormatUse.Encoded)]
+        [return: System.ServiceModel.MessageParameterAttribute(Name="return")]
+        string apiCopyBuddyGroupToList(string ticket, string bgid, string blid_from, string blid_to);
+        
+        [System.ServiceModel.OperationContractAttribute(Action="urn:MobileWorks#apiRemoveBuddyGroupFromList", ReplyAction="*")]
+        [System.ServiceModel.XmlSerializerFormatAttribute(Style=System.ServiceModel.OperationFormatStyle.Rpc, SupportFaults=true, Use=System.ServiceModel.OperationFormatUse.Encoded)]
+        [return: System.ServiceModel.MessageParameterAttribute(Name="return")]
+        string apiRemoveBuddyGroupFromList(string ticket, string bgid, string blid);
+        
+        [System.ServiceModel.OperationContractAttribute(Action="urn:MobileWorks#apiMoveListToList", ReplyAction="*")]
+        [System.ServiceModel.XmlSerializerFormatAttribute(Style=System.ServiceModel.OperationFormatStyle.Rpc, SupportFaults=true, Use=System.ServiceModel.OperationFormatUse.Encoded)]
+        [return: System.ServiceModel.MessageParameterAttribute(Name="return")]
+        string apiMoveListToList(string ticket, string oblid, string blid_from, string blid_to);
+        
+        [System.ServiceModel.OperationContractAttribute(Action="urn:MobileWorks#apiCopyListToList", ReplyAction="*")]
+        [System.ServiceModel.XmlSerializerFormatAttribute(Style=System.ServiceModel.OperationFormatStyle.Rpc, SupportFaults=true, Use=System.ServiceModel.OperationFormatUse.Encoded)]
+        [return: System.ServiceModel.MessageParameterAttribute(Name="return")]
+        string apiCopyListToList(string ticket, string oblid, string blid_from, string blid_to);
+        
+        [System.ServiceModel.OperationContractAttribute(Action="urn:MobileWorks#apiRemoveListFromList", ReplyAction="*")]
+        [System.ServiceModel.XmlSerializerFormatAttribute(Style=System.ServiceModel.OperationFormatStyle.Rpc, SupportFaults=true, Use=System.ServiceModel.OperationFormatUse.Encoded)]
+        [return: System.ServiceModel.MessageParameterAttribute(Name="return")]
+        string apiRemoveListFromList(string ticket, string oblid, string blid);
+        
+        [System.ServiceModel.OperationContractAttribute(Action="urn:MobileWorks#apiMTEmail", ReplyAction="*")]
+        [System.ServiceModel.XmlSerializerFormatAttribute(Style=System.ServiceModel.OperationFormatStyle.Rpc, SupportFaults=true, Use=System.ServiceModel.OperationFormatUse.Encoded)]
+        [return: System.ServiceModel.MessageParameterAttribute(Name="return")]
+        string apiMTEmail(string ticket, string sms_from, string sms_to, string msg_content, string msg_type, string unicode, string schedule, string return_email);
+    }
+    
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
     [System.ServiceModel.MessageContractAttribute(WrapperName="apiSendLongSms", WrapperNamespace="urn:LexicomSoap", IsWrapped=true)]
@@ -248,33 +447,6 @@ namespace SMS_Gateway.SMSGlobal {
         
         public string apiMTEmail(string ticket, string sms_from, string sms_to, string msg_content, string msg_type, string unicode, string schedule, string return_email) {
             return base.Channel.apiMTEmail(ticket, sms_from, sms_to, msg_content, msg_type, unicode, schedule, return_email);
-        }
-    }
-}
-
-namespace SMS_Gateway.Properties {
-    
-    
-    [global::System.Runtime.CompilerServices.CompilerGeneratedAttribute()]
-    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.VisualStudio.Editors.SettingsDesigner.SettingsSingleFileGenerator", "10.0.0.0")]
-    internal sealed class Settings : global::System.Configuration.ApplicationSettingsBase {
-        
-        private static Settings defaultInstance = ((Settings)(global::System.Configuration.ApplicationSettingsBase.Synchronized(new Settings())));
-        
-        public static Settings Default {
-            get {
-                return defaultInstance;
-            }
-        }
-        
-        [global::System.Configuration.ApplicationScopedSettingAttribute()]
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        [global::System.Configuration.DefaultSettingValueAttribute("http://www.smsglobal.com/mobileworks/soapserver.php")]
-        [global::System.Configuration.SpecialSettingAttribute(global::System.Configuration.SpecialSetting.WebServiceUrl)]
-        public string SMS_Gateway_com_smsglobal_www_MobileWorks {
-            get {
-                return ((string)(this["SMS_Gateway_com_smsglobal_www_MobileWorks"]));
-            }
         }
     }
 }

@@ -11,6 +11,12 @@ namespace SMS
         private static List<string> _fields;
         private static string Message { get; set; }
 
+        // The field names of the keys that SetMessage found, in the order found.
+        internal static List<string> FieldNames
+        {
+            get { return _fields.Select(k => _replaceables[k]).ToList(); }
+        }
+
         static ShortMessageGenerator()
         {
             _fields = new List<string>();

@@ -1470,6 +1470,260 @@ namespace SMS_Gateway.com.smsglobal.www {
             return false;
         }
     }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.0.30319.1")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public abstract class MobileWorksCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        private object[] results;
+        
+        internal MobileWorksCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
+        public string Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((string)(this.results[0]));
+            }
+        }
+    }
+    
+    public delegate void apiValidateLoginCompletedEventHandler(object sender, apiValidateLoginCompletedEventArgs e);
+    
+    public class apiValidateLoginCompletedEventArgs : MobileWorksCompletedEventArgs {
+        internal apiValidateLoginCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : base(results, exception, cancelled, userState) { }
+    }
+    
+    public delegate void apiRenewTicketCompletedEventHandler(object sender, apiRenewTicketCompletedEventArgs e);
+    
+    public class apiRenewTicketCompletedEventArgs : MobileWorksCompletedEventArgs {
+        internal apiRenewTicketCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : base(results, exception, cancelled, userState) { }
+    }
+    
+    public delegate void apiLogoutCompletedEventHandler(object sender, apiLogoutCompletedEventArgs e);
+    
+    public class apiLogoutCompletedEventArgs : MobileWorksCompletedEventArgs {
+        internal apiLogoutCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : base(results, exception, cancelled, userState) { }
+    }
+    
+    public delegate void apiGetPreferenceCompletedEventHandler(object sender, apiGetPreferenceCompletedEventArgs e);
+    
+    public class apiGetPreferenceCompletedEventArgs : MobileWorksCompletedEventArgs {
+        internal apiGetPreferenceCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : base(results, exception, cancelled, userState) { }
+    }
+    
+    public delegate void apiGetPreferenceSenderCompletedEventHandler(object sender, apiGetPreferenceSenderCompletedEventArgs e);
+    
+    public class apiGetPreferenceSenderCompletedEventArgs : MobileWorksCompletedEventArgs {
+        internal apiGetPreferenceSenderCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : base(results, exception, cancelled, userState) { }
+    }
+    
+    public delegate void apiSetPreferenceSenderCompletedEventHandler(object sender, apiSetPreferenceSenderCompletedEventArgs e);
+    
+    public class apiSetPreferenceSenderCompletedEventArgs : MobileWorksCompletedEventArgs {
+        internal apiSetPreferenceSenderCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : base(results, exception, cancelled, userState) { }
+    }
+    
+    public delegate void apiGetInterfaceCompletedEventHandler(object sender, apiGetInterfaceCompletedEventArgs e);
+    
+    public class apiGetInterfaceCompletedEventArgs : MobileWorksCompletedEventArgs {
+        internal apiGetInterfaceCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : base(results, exception, cancelled, userState) { }
+    }
+    
+    public delegate void apiInterfaceCompletedEventHandler(object sender, apiInterfaceCompletedEventArgs e);
+    
+    public class apiInterfaceCompletedEventArgs : MobileWorksCompletedEventArgs {
+        internal apiInterfaceCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : base(results, exception, cancelled, userState) { }
+    }
+    
+    public delegate void apiGetUpdateCompletedEventHandler(object sender, apiGetUpdateCompletedEventArgs e);
+    
+    public class apiGetUpdateCompletedEventArgs : MobileWorksCompletedEventArgs {
+        internal apiGetUpdateCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : base(results, exception, cancelled, userState) { }
+    }
+    
+    public delegate void apiSendSmsCompletedEventHandler(object sender, apiSendSmsCompletedEventArgs e);
+    
+    public class apiSendSmsCompletedEventArgs : MobileWorksCompletedEventArgs {
+        internal apiSendSmsCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : base(results, exception, cancelled, userState) { }
+    }
+    
+    public delegate void api2WaySendSmsCompletedEventHandler(object sender, api2WaySendSmsCompletedEventArgs e);
+    
+    public class api2WaySendSmsCompletedEventArgs : MobileWorksCompletedEventArgs {
+        internal api2WaySendSmsCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : base(results, exception, cancelled, userState) { }
+    }
+    
+    public delegate void apiSendLongSmsCompletedEventHandler(object sender, apiSendLongSmsCompletedEventArgs e);
+    
+    public class apiSendLongSmsCompletedEventArgs : MobileWorksCompletedEventArgs {
+        internal apiSendLongSmsCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : base(results, exception, cancelled, userState) { }
+    }
+    
+    public delegate void apiSendSmsToGroupCompletedEventHandler(object sender, apiSendSmsToGroupCompletedEventArgs e);
+    
+    public class apiSendSmsToGroupCompletedEventArgs : MobileWorksCompletedEventArgs {
+        internal apiSendSmsToGroupCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : base(results, exception, cancelled, userState) { }
+    }
+    
+    public delegate void apiSendSmsToListCompletedEventHandler(object sender, apiSendSmsToListCompletedEventArgs e);
+    
+    public class apiSendSmsToListCompletedEventArgs : MobileWorksCompletedEventArgs {
+        internal apiSendSmsToListCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : base(results, exception, cancelled, userState) { }
+    }
+    
+    public delegate void apiBalanceSmsCompletedEventHandler(object sender, apiBalanceSmsCompletedEventArgs e);
+    
+    public class apiBalanceSmsCompletedEventArgs : MobileWorksCompletedEventArgs {
+        internal apiBalanceSmsCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : base(results, exception, cancelled, userState) { }
+    }
+    
+    public delegate void apiBalanceCheckCompletedEventHandler(object sender, apiBalanceCheckCompletedEventArgs e);
+    
+    public class apiBalanceCheckCompletedEventArgs : MobileWorksCompletedEventArgs {
+        internal apiBalanceCheckCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : base(results, exception, cancelled, userState) { }
+    }
+    
+    public delegate void apiGetBuddyListCompletedEventHandler(object sender, apiGetBuddyListCompletedEventArgs e);
+    
+    public class apiGetBuddyListCompletedEventArgs : MobileWorksCompletedEventArgs {
+        internal apiGetBuddyListCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : base(results, exception, cancelled, userState) { }
+    }
+    
+    public delegate void apiAddBuddyCompletedEventHandler(object sender, apiAddBuddyCompletedEventArgs e);
+    
+    public class apiAddBuddyCompletedEventArgs : MobileWorksCompletedEventArgs {
+        internal apiAddBuddyCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : base(results, exception, cancelled, userState) { }
+    }
+    
+    public delegate void apiUpdateBuddyCompletedEventHandler(object sender, apiUpdateBuddyCompletedEventArgs e);
+    
+    public class apiUpdateBuddyCompletedEventArgs : MobileWorksCompletedEventArgs {
+        internal apiUpdateBuddyCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : base(results, exception, cancelled, userState) { }
+    }
+    
+    public delegate void apiMoveBuddyCompletedEventHandler(object sender, apiMoveBuddyCompletedEventArgs e);
+    
+    public class apiMoveBuddyCompletedEventArgs : MobileWorksCompletedEventArgs {
+        internal apiMoveBuddyCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : base(results, exception, cancelled, userState) { }
+    }
+    
+    public delegate void apiCopyBuddyCompletedEventHandler(object sender, apiCopyBuddyCompletedEventArgs e);
+    
+    public class apiCopyBuddyCompletedEventArgs : MobileWorksCompletedEventArgs {
+        internal apiCopyBuddyCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : base(results, exception, cancelled, userState) { }
+    }
+    
+    public delegate void apiRemoveBuddyCompletedEventHandler(object sender, apiRemoveBuddyCompletedEventArgs e);
+    
+    public class apiRemoveBuddyCompletedEventArgs : MobileWorksCompletedEventArgs {
+        internal apiRemoveBuddyCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : base(results, exception, cancelled, userState) { }
+    }
+    
+    public delegate void apiDeleteBuddyCompletedEventHandler(object sender, apiDeleteBuddyCompletedEventArgs e);
+    
+    public class apiDeleteBuddyCompletedEventArgs : MobileWorksCompletedEventArgs {
+        internal apiDeleteBuddyCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : base(results, exception, cancelled, userState) { }
+    }
+    
+    public delegate void apiAddBuddyGroupCompletedEventHandler(object sender, apiAddBuddyGroupCompletedEventArgs e);
+    
+    public class apiAddBuddyGroupCompletedEventArgs : MobileWorksCompletedEventArgs {
+        internal apiAddBuddyGroupCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : base(results, exception, cancelled, userState) { }
+    }
+    
+    public delegate void apiUpdateBuddyGroupCompletedEventHandler(object sender, apiUpdateBuddyGroupCompletedEventArgs e);
+    
+    public class apiUpdateBuddyGroupCompletedEventArgs : MobileWorksCompletedEventArgs {
+        internal apiUpdateBuddyGroupCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : base(results, exception, cancelled, userState) { }
+    }
+    
+    public delegate void apiDeleteBuddyGroupCompletedEventHandler(object sender, apiDeleteBuddyGroupCompletedEventArgs e);
+    
+    public class apiDeleteBuddyGroupCompletedEventArgs : MobileWorksCompletedEventArgs {
+        internal apiDeleteBuddyGroupCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : base(results, exception, cancelled, userState) { }
+    }
+    
+    public delegate void apiAddBuddyBulkListCompletedEventHandler(object sender, apiAddBuddyBulkListCompletedEventArgs e);
+    
+    public class apiAddBuddyBulkListCompletedEventArgs : MobileWorksCompletedEventArgs {
+        internal apiAddBuddyBulkListCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : base(results, exception, cancelled, userState) { }
+    }
+    
+    public delegate void apiUpdateBuddyBulkListCompletedEventHandler(object sender, apiUpdateBuddyBulkListCompletedEventArgs e);
+    
+    public class apiUpdateBuddyBulkListCompletedEventArgs : MobileWorksCompletedEventArgs {
+        internal apiUpdateBuddyBulkListCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : base(results, exception, cancelled, userState) { }
+    }
+    
+    public delegate void apiDeleteBuddyBulkListCompletedEventHandler(object sender, apiDeleteBuddyBulkListCompletedEventArgs e);
+    
+    public class apiDeleteBuddyBulkListCompletedEventArgs : MobileWorksCompletedEventArgs {
+        internal apiDeleteBuddyBulkListCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : base(results, exception, cancelled, userState) { }
+    }
+    
+    public delegate void apiMoveBuddyToListCompletedEventHandler(object sender, apiMoveBuddyToListCompletedEventArgs e);
+    
+    public class apiMoveBuddyToListCompletedEventArgs : MobileWorksCompletedEventArgs {
+        internal apiMoveBuddyToListCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : base(results, exception, cancelled, userState) { }
+    }
+    
+    public delegate void apiCopyBuddyToListCompletedEventHandler(object sender, apiCopyBuddyToListCompletedEventArgs e);
+    
+    public class apiCopyBuddyToListCompletedEventArgs : MobileWorksCompletedEventArgs {
+        internal apiCopyBuddyToListCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : base(results, exception, cancelled, userState) { }
+    }
+    
+    public delegate void apiRemoveBuddyFromListCompletedEventHandler(object sender, apiRemoveBuddyFromListCompletedEventArgs e);
+    
+    public class apiRemoveBuddyFromListCompletedEventArgs : MobileWorksCompletedEventArgs {
+        internal apiRemoveBuddyFromListCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : base(results, exception, cancelled, userState) { }
+    }
+    
+    public delegate void apiMoveBuddyGroupToListCompletedEventHandler(object sender, apiMoveBuddyGroupToListCompletedEventArgs e);
+    
+    public class apiMoveBuddyGroupToListCompletedEventArgs : MobileWorksCompletedEventArgs {
+        internal apiMoveBuddyGroupToListCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : base(results, exception, cancelled, userState) { }
+    }
+    
+    public delegate void apiCopyBuddyGroupToListCompletedEventHandler(object sender, apiCopyBuddyGroupToListCompletedEventArgs e);
+    
+    public class apiCopyBuddyGroupToListCompletedEventArgs : MobileWorksCompletedEventArgs {
+        internal apiCopyBuddyGroupToListCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : base(results, exception, cancelled, userState) { }
+    }
+    
+    public delegate void apiRemoveBuddyGroupFromListCompletedEventHandler(object sender, apiRemoveBuddyGroupFromListCompletedEventArgs e);
+    
+    public class apiRemoveBuddyGroupFromListCompletedEventArgs : MobileWorksCompletedEventArgs {
+        internal apiRemoveBuddyGroupFromListCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : base(results, exception, cancelled, userState) { }
+    }
+    
+    public delegate void apiMoveListToListCompletedEventHandler(object sender, apiMoveListToListCompletedEventArgs e);
+    
+    public class apiMoveListToListCompletedEventArgs : MobileWorksCompletedEventArgs {
+        internal apiMoveListToListCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : base(results, exception, cancelled, userState) { }
+    }
+    
+    public delegate void apiCopyListToListCompletedEventHandler(object sender, apiCopyListToListCompletedEventArgs e);
+    
+    public class apiCopyListToListCompletedEventArgs : MobileWorksCompletedEventArgs {
+        internal apiCopyListToListCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : base(results, exception, cancelled, userState) { }
+    }
+    
+    public delegate void apiRemoveListFromListCompletedEventHandler(object sender, apiRemoveListFromListCompletedEventArgs e);
+    
+    public class apiRemoveListFromListCompletedEventArgs : MobileWorksCompletedEventArgs {
+        internal apiRemoveListFromListCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : base(results, exception, cancelled, userState) { }
+    }
+    
+    public delegate void apiMTEmailCompletedEventHandler(object sender, apiMTEmailCompletedEventArgs e);
+    
+    public class apiMTEmailCompletedEventArgs : MobileWorksCompletedEventArgs {
+        internal apiMTEmailCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : base(results, exception, cancelled, userState) { }
+    }
 }
 
 #pragma warning restore 1591
