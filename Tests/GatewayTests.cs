@@ -25,24 +25,24 @@ namespace SMS.Tests
             Assert.Equal(text, _gateways.LastMessage.Text);
         }
 
+        private void AssertSendsPlainAndUnicodeText(Gateway gateway, string name)
+        {
+            Assert.True(gateway.SendSingleSMSTo(_http, new SingleSMS("Hello & welcome, 100%"), _contact, false));
+            AssertDelivered(name, "Hello & welcome, 100%");
+            Assert.True(gateway.SendSingleSMSTo(_http, new SingleSMS("مرحبا"), _contact, true));
+            AssertDelivered(name, "مرحبا");
+        }
+
         [Fact]
         public void BulkSMSSendsPlainAndUnicodeText()
         {
-            var gateway = new BulkSMSGateway("ACME");
-            Assert.True(gateway.SendSingleSMSTo(_http, new SingleSMS("Hello & welcome, 100%"), _contact, false));
-            AssertDelivered("BulkSMS", "Hello & welcome, 100%");
-            Assert.True(gateway.SendSingleSMSTo(_http, new SingleSMS("مرحبا"), _contact, true));
-            AssertDelivered("BulkSMS", "مرحبا");
+            AssertSendsPlainAndUnicodeText(new BulkSMSGateway("ACME"), "BulkSMS");
         }
 
         [Fact]
         public void SMSMisrSendsPlainAndUnicodeText()
         {
-            var gateway = new SMSMisrGateway("ACME");
-            Assert.True(gateway.SendSingleSMSTo(_http, new SingleSMS("Hello & welcome, 100%"), _contact, false));
-            AssertDelivered("SMSMisr", "Hello & welcome, 100%");
-            Assert.True(gateway.SendSingleSMSTo(_http, new SingleSMS("مرحبا"), _contact, true));
-            AssertDelivered("SMSMisr", "مرحبا");
+            AssertSendsPlainAndUnicodeText(new SMSMisrGateway("ACME"), "SMSMisr");
         }
 
         [Fact]

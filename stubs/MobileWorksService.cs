@@ -218,11 +218,11 @@ namespace GatewayStandIn
             var account = Acc(p);
             int id = Id(account, kind, p[idName]);
             // An empty source adds a member that stands in no group or list yet.
-            var from = toName != null && string.IsNullOrEmpty(p[fromName]) ? new Entry() : account.Book[Id(account, bookKind, p[fromName])];
+            var from = toName != null && string.IsNullOrEmpty(p[fromName]) ? null : account.Book[Id(account, bookKind, p[fromName])];
             var to = toName == null ? null : account.Book[Id(account, bookKind, p[toName])];
-            if (from.Kind != 0 && !from.Members.Contains(id))
+            if (from != null && !from.Members.Contains(id))
                 throw new Fault(Names[kind] + " " + id + " is not in " + Names[bookKind] + " " + p[fromName]);
-            if (move)
+            if (move && from != null)
                 from.Members.Remove(id);
             if (to != null)
                 to.Members.Add(id);

@@ -27,7 +27,6 @@ namespace GatewayStandIn
         private readonly MobileWorksService _mobileWorks;
         internal readonly Dictionary<string, Account> Accounts = new Dictionary<string, Account>();
         public readonly List<Message> Messages = new List<Message>();
-        public TextWriter Out = Console.Out;
 
         public StandIn(int port, IEnumerable<string> accounts)
         {
@@ -137,7 +136,7 @@ namespace GatewayStandIn
             Accounts[user].Credits--;
             var message = new Message { Id = Messages.Count + 1, Gateway = gateway, User = user, Number = number, Sender = sender, Text = text };
             Messages.Add(message);
-            Out.WriteLine("{0} message {1} to {2} from {3}: {4}", gateway, message.Id, number, sender, text);
+            Console.WriteLine("{0} message {1} to {2} from {3}: {4}", gateway, message.Id, number, sender, text);
             return message.Id;
         }
 
