@@ -9,7 +9,7 @@ namespace SMS.Tests
     public class GatewayTests
     {
         private readonly StandInFixture _gateways;
-        private readonly Credentials _http = new Credentials("http", "secret");
+        private readonly Credentials _http = new Credentials("http", "s&cret#1");
         private readonly SMSContact _contact = new SMSContact("01012345678");
 
         public GatewayTests(StandInFixture gateways)
@@ -104,6 +104,17 @@ namespace SMS.Tests
             gateway.Login(empty);
             Assert.True(gateway.IsConnected);
             Assert.Equal("Disconnected", Assert.Throws<Exception>(() => gateway.SendSingleSMSTo(empty, new SingleSMS("Hello"), _contact, false)).Message);
+
+            // another session spends the last credit after this one read the balance: the service refuses the message
+            var single = new Credentials("single", "secret");
+            gateway.Login(single);
+            Assert.Equal(1m, gateway.SMSBalance);
+            var other = new SMSGobalGateway("ACME");
+            other.Login(single);
+            Assert.True(other.SendSingleSMSTo(single, new SingleSMS("Hello"), _contact, false));
+            int count = _gateways.StandIn.Messages.Count;
+            Assert.False(gateway.SendSingleSMSTo(single, new SingleSMS("Hello"), _contact, false));
+            Assert.Equal(count, _gateways.StandIn.Messages.Count);
         }
     }
 }

@@ -10,7 +10,7 @@ namespace SMS.Tests
     public class StandInFixture : IDisposable
     {
         public const int Port = 8750;
-        public readonly StandIn StandIn = new StandIn(Port, new[] { "http:secret:100", "global:secret:100", "program:secret:100", "empty:secret:0", "worker:secret:100" });
+        public readonly StandIn StandIn = new StandIn(Port, new[] { "http:s&cret#1:100", "global:secret:100", "program:secret:100", "empty:secret:0", "worker:secret:100", "single:secret:1" });
 
         public StandInFixture()
         {

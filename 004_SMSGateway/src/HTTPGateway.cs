@@ -111,7 +111,7 @@ namespace SMS_Gateway
             var A_Username = new KeyValuePair<string, string>("username", HttpUtility.UrlEncode(cred.Username));
             var A_Password = new KeyValuePair<string, string>("password", HttpUtility.UrlEncode(cred.Password));
             var A_msisdn = new KeyValuePair<string, string>("msisdn", "2" + cont.Number);
-            var A_SenderID = new KeyValuePair<string, string>("sender", _senderID);
+            var A_SenderID = new KeyValuePair<string, string>("sender", HttpUtility.UrlEncode(_senderID));
            
             
             var A_routing_group = new KeyValuePair<string, string>("routing_group", "2");
@@ -167,9 +167,9 @@ namespace SMS_Gateway
         {
             string url = Prefix;
             var A_Username = new KeyValuePair<string, string>("username", HttpUtility.UrlEncode(cred.Username));
-            var A_Password = new KeyValuePair<string, string>("password", (cred.Password));
+            var A_Password = new KeyValuePair<string, string>("password", HttpUtility.UrlEncode(cred.Password));
             var A_msisdn = new KeyValuePair<string, string>("mobile", "2" + cont.Number);
-            var A_SenderID = new KeyValuePair<string, string>("sender", _senderID);
+            var A_SenderID = new KeyValuePair<string, string>("sender", HttpUtility.UrlEncode(_senderID));
             KeyValuePair<string, string> A_msg;
             KeyValuePair<string, string> A_msgType;
 

@@ -50,6 +50,8 @@ namespace SMS_Gateway
         public override void LogOut()
         {
            string r = _client.apiLogout(_ticket);
+           _ticket = null;
+           _status = GatewayStatus.Disconnected;
         
         }
 
@@ -88,7 +90,7 @@ namespace SMS_Gateway
 
             if (IsConnected && SMSBalance > 0)
             {
-                string sRes;
+                string sRes = null;
 
                 string _sms_body = unicode ? Uri.EscapeDataString(sms.SMS_Body) : sms.SMS_Body;
                      
@@ -98,6 +100,9 @@ namespace SMS_Gateway
 
                     "text", "0", "");
                 }
+
+                if (sRes == null || sRes.Contains("<error>"))
+                    return false;
 
                 _SMSBalance--;
                 return true;
