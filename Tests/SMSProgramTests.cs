@@ -20,7 +20,7 @@ namespace SMS.Tests
         [Fact]
         public void SendsEachContactItsOwnTextAndReportsAWrongNumber()
         {
-            string folder = Path.GetFullPath(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "..", "..", "..", "..", "003_SMS", "bin", "Debug"));
+            string folder = Path.GetFullPath(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "..", "..", "..", "..", "SMS", "bin", "Debug"));
             string contacts = Path.GetTempFileName();
             File.WriteAllText(contacts, "<ContactsDS>" +
                 "<Contact><Name>Ali</Name><Number>01012345678</Number></Contact>" +
