@@ -29,8 +29,7 @@ namespace SMS
             var elements = header.Descendants().ToList();
             // Every descendant element, at any depth, needs both a key and a fieldname attribute,
             // and keys must be unique, or the type initializer fails.
-            var fields = elements.ToDictionary(k => k.Attribute("key").Value, k => k.Attribute("fieldname").Value);
-            return fields;
+            return elements.ToDictionary(k => k.Attribute("key").Value, k => k.Attribute("fieldname").Value);
         }
 
         internal static string Generate(List<string> list)

@@ -44,7 +44,7 @@ namespace SMS_Gateway
                         return false;
                     }
                 }
-                catch (WebException ex)
+                catch (WebException)
                 {
                     return false;
                 }
@@ -59,7 +59,7 @@ namespace SMS_Gateway
             sb.Append(prefix);
 
             sb.Append('?');
-            string[] lines = fields.Select(x => new { pair = x, newS = x.Key + "=" + x.Value }).Select(e => e.newS).ToArray();
+            string[] lines = fields.Select(x => x.Key + "=" + x.Value).ToArray();
             sb.Append(string.Join("&", lines));
 
             return sb.ToString();

@@ -20,8 +20,8 @@ namespace SMS_Gateway
             {
                 _cred = cred;
                 string sRes = _client.apiValidateLogin(cred.Username, cred.Password);
-                XmlSerializer serializer2 = new XmlSerializer(typeof(resp));
-                resp result = (resp)serializer2.Deserialize(XmlReader.Create(new StringReader(sRes),
+                XmlSerializer serializer = new XmlSerializer(typeof(resp));
+                resp result = (resp)serializer.Deserialize(XmlReader.Create(new StringReader(sRes),
                     new XmlReaderSettings { DtdProcessing = DtdProcessing.Prohibit, XmlResolver = null }));
 
                 _ticket = result.ticket;
@@ -49,7 +49,7 @@ namespace SMS_Gateway
 
         public override void LogOut()
         {
-           string r = _client.apiLogout(_ticket);
+           _client.apiLogout(_ticket);
            _ticket = null;
            _status = GatewayStatus.Disconnected;
         
@@ -66,8 +66,8 @@ namespace SMS_Gateway
                     if (_status != GatewayStatus.NoCredit && _SMSBalance == 0)
                     {
                         string sRes = _client.apiBalanceCheck(_ticket, "EG");
-                        XmlSerializer serializer2 = new XmlSerializer(typeof(resp));
-                        resp result = (resp)serializer2.Deserialize(XmlReader.Create(new StringReader(sRes),
+                        XmlSerializer serializer = new XmlSerializer(typeof(resp));
+                        resp result = (resp)serializer.Deserialize(XmlReader.Create(new StringReader(sRes),
                             new XmlReaderSettings { DtdProcessing = DtdProcessing.Prohibit, XmlResolver = null }));
 
                         _SMSBalance = Decimal.Parse(result.sms);
